@@ -1,0 +1,96 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace MotherBoardMonitor
+{
+    /// <summary>
+    /// Thin wrapper over the native port-access library; each getter calls straight into it with no
+    /// check that the driver was opened first.
+    /// </summary>
+    class cntBoardDriver
+    {
+        // reference to driver
+        [DllImport("WinIo32.dll")]
+        static extern uint IsInpOutDriverOpen();
+
+        [DllImport("WinIo32.dll")]
+        static extern bool IsXP64Bit();
+
+        [DllImport("WinIo32.dll")]
+        static extern int Opendriver(bool bX64);
+
+        [DllImport("WinIo32.dll")]
+        static extern void Closedriver();
+
+        /*************************************************************
+         * Asus P6T7
+         * *************************************************************/
+        #region Asus P6T7 Driver
+
+        [DllImport("WinIo32.dll")]
+        static extern int GetCPUTemperature();
+        [DllImport("WinIo32.dll")]
+        static extern int GetSystemTemperature();
+
+        [DllImport("WinIo32.dll")]
+        static extern int GetVCOREVoltage();
+        [DllImport("WinIo32.dll")]
+        static extern int GetVDDRVoltage();
+        [DllImport("WinIo32.dll")]
+        static extern int GetVIOVoltage();
+        [DllImport("WinIo32.dll")]
+        static extern int GetVINVoltage();
+        [DllImport("WinIo32.dll")]
+        static extern int GetVCC5VVoltage();
+        #endregion
+
+        /// <summary>
+        /// Returns the driver's raw integer unchanged, with no unit conversion or range check.
+        /// </summary>
+        public int GetCpuTemp()
+        {
+            return GetCPUTemperature();
+        }
+        public int GetSystemTemp()
+        {
+            return GetSystemTemperature();
+        }
+        
+        public double GetVCoreVoltage()
+        {
+            double fltVCORE;
+            // The driver reports millivolts; dividing as decimal keeps the exact value before
+            // rounding to three places, so 1234 mV becomes exactly 1.234 V. Decimal division of an
+            // int by 1000 never overflows.
+            fltVCORE = (double)Math.Round(((decimal)GetVCOREVoltage() / 1000), 3);
+            return fltVCORE;
+        }
+        public double GetVddrVoltage()
+        {
+            double fltVddr;
+            // Same millivolt-to-volt conversion as the core voltage; for example 1650 mV gives
+            // 1.65 V.
+            fltVddr = (double)Math.Round(((decimal)GetVDDRVoltage() / 1000) , 3);
+            return fltVddr;
+        }
+        public double GetVioVoltage()
+        {
+            double fltVIO;
+            fltVIO = (double)Math.Round(((decimal)GetVIOVoltage() / 1000) , 3);
+            return fltVIO;
+        }
+        public double GetVinVoltage()
+        {
+            double fltVIN;
+            fltVIN = (double)Math.Round(((decimal)GetVINVoltage() / 1000) , 3);
+            return fltVIN;
+        }
+        public double GetVcc5vVoltage()
+        {
+            double fltVCC5V;
+            // A 5 V rail reading of 5040 mV comes back as 5.04 V.
+            fltVCC5V = (double)Math.Round(((decimal)GetVCC5VVoltage() / 1000) , 3);
+            return fltVCC5V;
+        }
+    }
+}
