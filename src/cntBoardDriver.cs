@@ -45,6 +45,15 @@ namespace MotherBoardMonitor
         #endregion
 
         /// <summary>
+        /// Opens the driver. Throws if it can't be loaded, so a board that is not compatible is
+        /// never used.
+        /// </summary>
+        public cntBoardDriver()
+        {
+            Opendriver(IsXP64Bit());
+        }
+
+        /// <summary>
         /// Returns the driver's raw integer unchanged, with no unit conversion or range check.
         /// </summary>
         public int GetCpuTemp()
