@@ -67,39 +67,29 @@ namespace MotherBoardMonitor
         
         public double GetVCoreVoltage()
         {
-            double fltVCORE;
             // The driver reports millivolts; dividing as decimal keeps the exact value before
             // rounding to three places, so 1234 mV becomes exactly 1.234 V. Decimal division of an
             // int by 1000 never overflows.
-            fltVCORE = (double)Math.Round(((decimal)GetVCOREVoltage() / 1000), 3);
-            return fltVCORE;
+            return (double)Math.Round(((decimal)GetVCOREVoltage() / 1000), 3);
         }
         public double GetVddrVoltage()
         {
-            double fltVddr;
             // Same millivolt-to-volt conversion as the core voltage; for example 1650 mV gives
             // 1.65 V.
-            fltVddr = (double)Math.Round(((decimal)GetVDDRVoltage() / 1000) , 3);
-            return fltVddr;
+            return (double)Math.Round(((decimal)GetVDDRVoltage() / 1000) , 3);
         }
         public double GetVioVoltage()
         {
-            double fltVIO;
-            fltVIO = (double)Math.Round(((decimal)GetVIOVoltage() / 1000) , 3);
-            return fltVIO;
+            return (double)Math.Round(((decimal)GetVIOVoltage() / 1000) , 3);
         }
         public double GetVinVoltage()
         {
-            double fltVIN;
-            fltVIN = (double)Math.Round(((decimal)GetVINVoltage() / 1000) , 3);
-            return fltVIN;
+            return (double)Math.Round(((decimal)GetVINVoltage() / 1000) , 3);
         }
         public double GetVcc5vVoltage()
         {
-            double fltVCC5V;
             // A 5 V rail reading of 5040 mV comes back as 5.04 V.
-            fltVCC5V = (double)Math.Round(((decimal)GetVCC5VVoltage() / 1000) , 3);
-            return fltVCC5V;
+            return (double)Math.Round(((decimal)GetVCC5VVoltage() / 1000) , 3);
         }
     }
 }
